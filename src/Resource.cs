@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("CatalystFacadeDemo.Droid.Resource", IsApplication=true)]
 
 namespace CatalystFacadeDemo.Droid
 {
