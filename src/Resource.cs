@@ -13,10 +13,10 @@ namespace CatalystFacadeDemo.Droid
 
 		public static void UpdateIdValues()
 		{
-			global::CatalystFacade.Droid.Resource.String.ApplicationName = 2131034113;
-			global::CatalystFacade.Droid.Resource.String.app_name = 2131034189;
-			global::CatalystFacade.Droid.Resource.String.com_trimble_empower_modulemanager_app_name = 2131034190;
-			global::CatalystFacade.Droid.Resource.String.Hello = 2131034145;
+			global::CatalystFacade.Droid.Resource.String.ApplicationName = global::CatalystFacadeDemo.Droid.Resource.String.ApplicationName;
+			global::CatalystFacade.Droid.Resource.String.app_name = global::CatalystFacadeDemo.Droid.Resource.String.app_name;
+			global::CatalystFacade.Droid.Resource.String.com_trimble_empower_modulemanager_app_name = global::CatalystFacadeDemo.Droid.Resource.String.com_trimble_empower_modulemanager_app_name;
+			global::CatalystFacade.Droid.Resource.String.Hello = global::CatalystFacadeDemo.Droid.Resource.String.Hello;
 		}
 
 		public class Attribute
